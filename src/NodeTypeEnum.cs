@@ -1,0 +1,7 @@
+namespace GALREVAN.FileManagementService.Entities.Enums
+{
+    public enum NodeTypeEnum
+    {
+        Folder
+    }
+}

@@ -1,0 +1,7 @@
+// Stands in for a framework type that is not in this repository.
+namespace GALREVAN.Framework.Entities.Metadata
+{
+    public class MetaField
+    {
+    }
+}
