@@ -16,7 +16,7 @@ namespace GALREVAN.FileManagementService.Tests
         public void NewFolderIsAFolderCreatedNow()
         {
             var before = DateTime.UtcNow;
-            var folder = new VirtualFolder { FolderPath = "/a/b", c_left = 1 };
+            var folder = new VirtualFolder { FolderPath = "/a/b" };
             Assert.Equal(NodeTypeEnum.Folder, folder.NodeTypeObj);
             Assert.InRange(folder.CreatedOnDate, before, DateTime.UtcNow);
             Assert.InRange(folder.LastModifiedOnDate, before, DateTime.UtcNow);
