@@ -47,7 +47,7 @@ namespace GALREVAN.FileManagementService.Entities
                 // A null list maps to a null column, and whitespace maps back to null, so a null
                 // list round-trips; an empty list serializes to "[]" and comes back as an empty
                 // list.
-                return MetadataObj != null ? System.Text.Json.JsonSerializer.Serialize(MetadataObj) : null;
+                return MetadataObj != null ? JsonSerializer.Serialize(MetadataObj) : null;
             }
             set
             {
